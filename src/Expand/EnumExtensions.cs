@@ -23,8 +23,7 @@ namespace SyneZo.Core.Expand
             if (dna == null)
                 return value.ToString();
 
-            var description = dna.Description;
-            return description;
+            return dna.Description;
         }
     }
 }
